@@ -5,7 +5,6 @@
  */
 #pragma warning disable
 using System.Diagnostics;
-using Obsalin;
 
 namespace Obsalin
 {
